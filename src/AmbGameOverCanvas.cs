@@ -17,6 +17,7 @@ public class AmbGameOverCanvas : MonoBehaviour {
 
 	public void ExitGame ()
 	{
+		Time.timeScale = 1f;
 		Application.LoadLevel ("Main");
 	}
 }

@@ -4,7 +4,7 @@ public class GameTests
 {
 	[Theory]
 	[InlineData (false, "block: .*kinematic True", "clear: .*kinematic False")]
-	[InlineData (false, "gameover: .*time 0", "restart: .*time 1, level 0,", "exit: .*level Main")]
+	[InlineData (false, "gameover: .*time 0", "restart: .*time 1, level 0,", "gameover:", "exit: .*time 1, level Main")]
 	[InlineData (false, "shop: .*shop True, time 0", "close: .*shop False, time 1")]
 	[InlineData (false, "coin: cash [2-7][0-9], .*destroyed after 0$", "buy: cash [1-5]?[0-9], bullets 20,")]
 	[InlineData (false, "arrive: .*destination False")]
